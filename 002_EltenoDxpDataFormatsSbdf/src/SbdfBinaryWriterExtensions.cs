@@ -25,7 +25,7 @@ namespace Elteno.Dxp.Data.Formats.Sbdf
             int actualByteCount,
             byte[] data)
         {
-            writer.Write( (byte) SbdfDataEncodingType.Plain );
+            writer.Write( (byte) SbdfValueArray.ArrayEncodingTypeId.PlainArrayEncodingTypeId );
             valueType.Write( writer );
             writer.Write( valueCount );
             // Fixed-size data is written with no byte length; the reader works it out from the
@@ -40,7 +40,7 @@ namespace Elteno.Dxp.Data.Formats.Sbdf
             int actualByteCount,
             byte[] data)
         {
-            writer.Write((byte)SbdfDataEncodingType.Plain);
+            writer.Write((byte)SbdfValueArray.ArrayEncodingTypeId.PlainArrayEncodingTypeId);
             valueType.Write(writer);
             writer.Write(valueCount);
             // Variable-length data needs an explicit byte length, which SkipBinaryArray reads to
@@ -55,7 +55,7 @@ namespace Elteno.Dxp.Data.Formats.Sbdf
             int actualByteCount,
             byte[] data)
         {
-            writer.Write((byte) SbdfDataEncodingType.PackedBits);
+            writer.Write((byte) SbdfValueArray.ArrayEncodingTypeId.BitArrayEncodingTypeId);
             // Packed bits always declare the Bool type, whatever called them.
             SbdfValueType.Bool.Write(writer);
             writer.Write(valueCount);

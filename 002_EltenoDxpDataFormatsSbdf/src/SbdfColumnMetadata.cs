@@ -152,7 +152,7 @@ namespace Elteno.Dxp.Data.Formats.Sbdf
         private static void ValidateDataType(SbdfValueType valueType)
         {
             // Only Unknown is rejected here; any other type id passes.
-            if (valueType.TypeId == SbdfValueTypeId.Unknown)
+            if (valueType.TypeId == SbdfValueTypeId.UnknownType)
                 throw Robustness.ArgumentException("'{0}' is not a valid data type.", valueType.TypeId.ToString("G"));
         }
     }

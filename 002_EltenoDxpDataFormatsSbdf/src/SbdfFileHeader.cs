@@ -101,6 +101,7 @@ namespace Elteno.Dxp.Data.Formats.Sbdf
 		[ApiVersion("3.1.0")]
 		public static bool TryRead(BinaryReader reader, out SbdfFileHeader fileHeader)
 		{
+			long start = reader.BaseStream.CanSeek ? reader.BaseStream.Position : -1;
 			try
 			{
 				// Short-circuit evaluation means the section-type byte is read only if the magic
@@ -124,8 +125,10 @@ namespace Elteno.Dxp.Data.Formats.Sbdf
 				// Fall through - return false, file header is not SBDF
 			}
 
-			// The catch blocks do not seek back. Any stream reset on a false return must happen
-			// elsewhere, because this method does not do it.
+			if (start >= 0)
+			{
+				reader.BaseStream.Position = start;
+			}
 			fileHeader = null;
 			return false;
 		}

@@ -32,5 +32,10 @@ namespace Elteno.Dxp.Data.Formats.Sbdf.Private
                 return version;
             }
         }
+
+        /// <summary>
+        /// Describes what changed in this version.
+        /// </summary>
+        public string Changes { get; set; }
     }
 }
