@@ -7,7 +7,6 @@ using System.Collections;
 using System.Web.Script.Serialization;
 using Elteno.Dxp.Data;
 using Elteno.Dxp.Data.Import;
-using Elteno.Dxp.Application.Visuals;
 using Elteno.Dxp.Framework.ApplicationModel;
 using log4net;
 
