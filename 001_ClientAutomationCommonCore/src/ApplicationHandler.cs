@@ -15,6 +15,7 @@ namespace ClientAutomationCommon.Core
     protected override void OnApplicationInstanceCreated(AnalysisApplication p_application)
     {
       base.OnApplicationInstanceCreated(p_application);
+      p_application.DocumentChanged += ApplicationDocumentChanged;
     }
 
     private void ApplicationDocumentChanged(object p_sender, DocumentChangedEventArgs p_event)
