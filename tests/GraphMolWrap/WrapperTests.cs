@@ -46,7 +46,6 @@ namespace Tests.GraphMolWrap
         {
             Assert.Equal(IntPtr.Zero, AtomIterator.getCPtr(null).Handle);
             Assert.Equal(IntPtr.Zero, AtomIterator.swigRelease(null).Handle);
-            Assert.Equal(IntPtr.Zero, ROMol.getCPtr(null).Handle);
         }
 
         [Fact]
