@@ -67,8 +67,6 @@ namespace Elteno.Dxp.Data
   {
     private readonly List<DataTable> tables = new List<DataTable>();
 
-    public int Count => tables.Count;
-
     internal void Add(DataTable table)
     {
       tables.Add(table);

@@ -34,10 +34,7 @@ namespace Elteno.Dxp.Framework.License
   {
     internal LicensedFunction(string name, string displayName, string description)
     {
-      Name = name;
     }
-
-    public string Name { get; }
   }
 }
 
