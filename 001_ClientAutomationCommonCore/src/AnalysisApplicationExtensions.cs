@@ -27,7 +27,12 @@ namespace ClientAutomationCommon.Core
       if (func(dataSource, docSettings)
         && app.Document != null && app.Document.Data != null && app.Document.Data.Tables != null)
       {
+        List<DataTable> tables = new List<DataTable>();
         foreach (DataTable table in app.Document.Data.Tables)
+        {
+          tables.Add(table);
+        }
+        foreach (DataTable table in tables)
         {
           app.Document.Data.Tables.Remove(table);
         }

@@ -62,7 +62,6 @@ namespace Elteno.Dxp.Data
   {
   }
 
-  /// <summary>The document's tables. A table may be removed while the collection is enumerated.</summary>
   public class DataTableCollection : IEnumerable<DataTable>
   {
     private readonly List<DataTable> tables = new List<DataTable>();
@@ -79,7 +78,7 @@ namespace Elteno.Dxp.Data
 
     public IEnumerator<DataTable> GetEnumerator()
     {
-      return ((IEnumerable<DataTable>)tables.ToArray()).GetEnumerator();
+      return tables.GetEnumerator();
     }
 
     IEnumerator IEnumerable.GetEnumerator()
