@@ -561,6 +561,15 @@ namespace Elteno.Dxp.Data.Formats.Sbdf
             return bytes;
         }
 
+        private static void EnsureElementsAvailable(BinaryReader reader, int count)
+        {
+            // Every stored element takes at least one byte, so on seekable streams a count larger
+            // than what remains fails here, before the result array is allocated.
+            Stream stream = reader.BaseStream;
+            if (stream != null && stream.CanSeek && count > stream.Length - stream.Position)
+                throw new SerializationException("Unexpected end of stream while reading array data.");
+        }
+
         private static SbdfValueArray DeserializeHelper(BinaryReader reader, bool skip, out List<bool> errors)
         {
             // The layout is an encoding id byte, then the value type, then the encoding-specific
@@ -609,6 +618,7 @@ namespace Elteno.Dxp.Data.Formats.Sbdf
 
             public SbdfValueArray VisitString()
             {
+                EnsureElementsAvailable(reader, l);
                 var array = new string[l];
                 IOHelpers.ReadBinaryArray(array, reader);
                 return arrayCreator.CreateEncodingSpecificArray(SbdfValueType.String, array);
@@ -707,6 +717,7 @@ namespace Elteno.Dxp.Data.Formats.Sbdf
 
             public SbdfValueArray VisitBinary()
             {
+                EnsureElementsAvailable(reader, l);
                 var array = new byte[l][];
                 IOHelpers.ReadBinaryArray(array, reader);
                 return arrayCreator.CreateEncodingSpecificArray(SbdfValueType.Binary, array);

@@ -132,6 +132,13 @@ namespace Tests.Sbdf
             plain[2] = 3;
             Assert.Throws<System.Runtime.Serialization.SerializationException>(() =>
                 SbdfValueArray.Deserialize(new BinaryReader(new MemoryStream(plain)), out _));
+
+            // A plain string array that claims more values than the stream holds.
+            byte[] strings = RoundTrip(SbdfValueArray.CreatePlainArrayEncoding(SbdfValueType.String, new[] { "a", "b" }).Serialize,
+                r => ((MemoryStream)r.BaseStream).ToArray());
+            BitConverter.GetBytes(int.MaxValue).CopyTo(strings, 2);
+            Assert.Throws<System.Runtime.Serialization.SerializationException>(() =>
+                SbdfValueArray.Deserialize(new BinaryReader(new MemoryStream(strings)), out _));
         }
 
         [Fact]
