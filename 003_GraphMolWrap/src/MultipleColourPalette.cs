@@ -148,7 +148,7 @@ public class MultipleColourPalette : IDisposable, System.Collections.Generic.IDi
   }
 
   public bool Contains(System.Collections.Generic.KeyValuePair<int, Colour_Vect> item) {
-    if (this[item.Key] == item.Value) {
+    if (Colour_Vect.getCPtr(this[item.Key]).Handle == Colour_Vect.getCPtr(item.Value).Handle) {
       return true;
     } else {
       return false;
