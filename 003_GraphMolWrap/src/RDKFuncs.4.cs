@@ -313,7 +313,7 @@ public partial class RDKFuncs {
 
   public static Atom replaceAtomWithQueryAtom(RWMol mol, Atom atom) {
     IntPtr cPtr = RDKFuncsPINVOKE.replaceAtomWithQueryAtom(RWMol.getCPtr(mol), Atom.getCPtr(atom));
-    Atom ret = (cPtr == IntPtr.Zero) ? null : new Atom(cPtr, true);
+    Atom ret = (cPtr == IntPtr.Zero) ? null : new Atom(cPtr, false);
     if (RDKFuncsPINVOKE.SWIGPendingException.Pending) throw RDKFuncsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
