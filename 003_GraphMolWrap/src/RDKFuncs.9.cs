@@ -241,36 +241,35 @@ namespace GraphMolWrap {
     }
 
     /// <summary>
-    /// Feature fingerprint as a sparse count vector. Unlike the Morgan bit vector above, the result
-    /// is not owned by the wrapper, as noted at its construction.
+    /// Feature fingerprint as a sparse count vector. Like the Morgan bit vector above, the result
+    /// is owned by the wrapper, as noted at its construction.
     /// </summary>
     public static SparseIntVectu32 getFeatureFingerprint(ROMol mol, uint radius, bool useChirality, bool useBondTypes, bool useCounts) {
       IntPtr cPtr = RDKFuncsPINVOKE.getFeatureFingerprint__SWIG_0(ROMol.getCPtr(mol), radius, useChirality, useBondTypes, useCounts);
-      // The wrapper is built with ownership false, so disposing or finalizing it never frees the
-      // native vector. Its lifetime stays with the native side, so do not expect Dispose to
-      // release it.
-      SparseIntVectu32 ret = (cPtr == IntPtr.Zero) ? null : new SparseIntVectu32(cPtr, false);
+      // The wrapper is built with ownership true, so disposing or finalizing it frees the
+      // native vector.
+      SparseIntVectu32 ret = (cPtr == IntPtr.Zero) ? null : new SparseIntVectu32(cPtr, true);
       if (RDKFuncsPINVOKE.SWIGPendingException.Pending) throw RDKFuncsPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
 
     public static SparseIntVectu32 getFeatureFingerprint(ROMol mol, uint radius, bool useChirality, bool useBondTypes) {
       IntPtr cPtr = RDKFuncsPINVOKE.getFeatureFingerprint__SWIG_1(ROMol.getCPtr(mol), radius, useChirality, useBondTypes);
-      SparseIntVectu32 ret = (cPtr == IntPtr.Zero) ? null : new SparseIntVectu32(cPtr, false);
+      SparseIntVectu32 ret = (cPtr == IntPtr.Zero) ? null : new SparseIntVectu32(cPtr, true);
       if (RDKFuncsPINVOKE.SWIGPendingException.Pending) throw RDKFuncsPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
 
     public static SparseIntVectu32 getFeatureFingerprint(ROMol mol, uint radius, bool useChirality) {
       IntPtr cPtr = RDKFuncsPINVOKE.getFeatureFingerprint__SWIG_2(ROMol.getCPtr(mol), radius, useChirality);
-      SparseIntVectu32 ret = (cPtr == IntPtr.Zero) ? null : new SparseIntVectu32(cPtr, false);
+      SparseIntVectu32 ret = (cPtr == IntPtr.Zero) ? null : new SparseIntVectu32(cPtr, true);
       if (RDKFuncsPINVOKE.SWIGPendingException.Pending) throw RDKFuncsPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
 
     public static SparseIntVectu32 getFeatureFingerprint(ROMol mol, uint radius) {
       IntPtr cPtr = RDKFuncsPINVOKE.getFeatureFingerprint__SWIG_3(ROMol.getCPtr(mol), radius);
-      SparseIntVectu32 ret = (cPtr == IntPtr.Zero) ? null : new SparseIntVectu32(cPtr, false);
+      SparseIntVectu32 ret = (cPtr == IntPtr.Zero) ? null : new SparseIntVectu32(cPtr, true);
       if (RDKFuncsPINVOKE.SWIGPendingException.Pending) throw RDKFuncsPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
@@ -325,7 +324,7 @@ namespace GraphMolWrap {
     }
 
     /// <summary>
-    /// Unlike getFeatureFingerprint, this sparse vector is owned by its wrapper, so disposal frees
+    /// Like getFeatureFingerprint, this sparse vector is owned by its wrapper, so disposal frees
     /// the native memory.
     /// </summary>
     public static SparseIntVectu32 DifferenceFingerprintChemReaction(ChemicalReaction rxn, ReactionFingerprintParams params_) {
