@@ -106,7 +106,7 @@ public class AtomIterator : IDisposable {
   /// </summary>
   public Atom getAtom() {
     IntPtr cPtr = RDKFuncsPINVOKE.AtomIterator_getAtom(swigCPtr);
-    Atom ret = (cPtr == IntPtr.Zero) ? null : new Atom(cPtr, true);
+    Atom ret = (cPtr == IntPtr.Zero) ? null : new Atom(cPtr, false);
     if (RDKFuncsPINVOKE.SWIGPendingException.Pending) throw RDKFuncsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
