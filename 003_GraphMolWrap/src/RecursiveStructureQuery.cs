@@ -88,16 +88,16 @@ public class RecursiveStructureQuery : IDisposable {
 
   public ROMol getQueryMol() {
     IntPtr cPtr = RDKFuncsPINVOKE.RecursiveStructureQuery_getQueryMol(swigCPtr);
-    // The returned ROMol owns its native object and deletes it when disposed. A zero pointer gives
+    // The returned ROMol does not own its native object; the query keeps it. A zero pointer gives
     // null.
-    ROMol ret = (cPtr == IntPtr.Zero) ? null : new ROMol(cPtr, true);
+    ROMol ret = (cPtr == IntPtr.Zero) ? null : new ROMol(cPtr, false);
     if (RDKFuncsPINVOKE.SWIGPendingException.Pending) throw RDKFuncsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public SWIGTYPE_p_Queries__QueryT_int_RDKit__Atom_const_p_true_t copy() {
     IntPtr cPtr = RDKFuncsPINVOKE.RecursiveStructureQuery_copy(swigCPtr);
-    // Unlike getQueryMol, the returned wrapper does not own its native object and never deletes
+    // Like getQueryMol, the returned wrapper does not own its native object and never deletes
     // it.
     SWIGTYPE_p_Queries__QueryT_int_RDKit__Atom_const_p_true_t ret = (cPtr == IntPtr.Zero) ? null : new SWIGTYPE_p_Queries__QueryT_int_RDKit__Atom_const_p_true_t(cPtr, false);
     if (RDKFuncsPINVOKE.SWIGPendingException.Pending) throw RDKFuncsPINVOKE.SWIGPendingException.Retrieve();
